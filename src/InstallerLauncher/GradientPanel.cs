@@ -1,0 +1,25 @@
+using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+
+namespace InstallerLauncher
+{
+    public class GradientPanel : Panel
+    {
+        public GradientPanel()
+        {
+            this.GradientColorOne = Color.Silver;
+            this.ResizeRedraw = true;
+        }
+
+        public Color GradientColorOne { get; set; }
+
+        protected override void OnPaintBackground(PaintEventArgs e)
+        {
+            using (LinearGradientBrush brush = new LinearGradientBrush(this.ClientRectangle, this.GradientColorOne, Color.White, LinearGradientMode.Vertical))
+            {
+                e.Graphics.FillRectangle(brush, this.ClientRectangle);
+            }
+        }
+    }
+}
