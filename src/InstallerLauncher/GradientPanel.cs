@@ -8,7 +8,6 @@ namespace InstallerLauncher
     {
         public GradientPanel()
         {
-            this.GradientColorOne = Color.Silver;
             this.ResizeRedraw = true;
         }
 
