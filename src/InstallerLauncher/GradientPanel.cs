@@ -15,6 +15,11 @@ namespace InstallerLauncher
 
         protected override void OnPaintBackground(PaintEventArgs e)
         {
+            if (this.ClientRectangle.Width == 0 || this.ClientRectangle.Height == 0)
+            {
+                return;
+            }
+
             using (LinearGradientBrush brush = new LinearGradientBrush(this.ClientRectangle, this.GradientColorOne, Color.White, LinearGradientMode.Vertical))
             {
                 e.Graphics.FillRectangle(brush, this.ClientRectangle);

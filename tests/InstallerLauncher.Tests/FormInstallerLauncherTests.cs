@@ -79,6 +79,14 @@ namespace InstallerLauncher.Tests
                 Assert.AreEqual(Color.Silver.ToArgb(), bitmap.GetPixel(0, 0).ToArgb());
                 Assert.Greater(bitmap.GetPixel(0, panel.Height - 1).R, 250);
             }
+
+            panel.Dock = DockStyle.None;
+            panel.Size = Size.Empty;
+            using (Bitmap bitmap = new Bitmap(1, 1))
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            {
+                Raise(panel, "OnPaintBackground", new PaintEventArgs(graphics, Rectangle.Empty));
+            }
         }
 
         [Test]
