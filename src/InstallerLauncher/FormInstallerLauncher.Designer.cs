@@ -278,7 +278,7 @@ namespace InstallerLauncher
             this.linkLabelAdobeReader.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.linkLabelAdobeReader.VisitedLinkColor = System.Drawing.Color.White;
             this.linkLabelAdobeReader.MouseLeave += new System.EventHandler(this.linkLabelOther_MouseLeave);
-            this.linkLabelAdobeReader.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            this.linkLabelAdobeReader.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelAdobeReader_LinkClicked);
             this.linkLabelAdobeReader.MouseEnter += new System.EventHandler(this.linkLabelOther_MouseEnter);
             // 
             // linkLabelHoneywellHD3MDIP

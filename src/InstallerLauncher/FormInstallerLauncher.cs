@@ -96,7 +96,7 @@ namespace InstallerLauncher
             ActiveAlertInstallerHelper.Common.DoCommand("\"Docs\\Video Analytics V4 Installation Guide.pdf\"");
         }
 
-        private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void linkLabelAdobeReader_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             this.Hide();
 
