@@ -44,7 +44,7 @@ namespace InstallerLauncher
             this.labelEuresysDescription = new System.Windows.Forms.Label();
             this.linkLabelAdobeReader = new System.Windows.Forms.LinkLabel();
             this.linkLabelHoneywellHD3MDIP = new System.Windows.Forms.LinkLabel();
-            this.label1 = new System.Windows.Forms.Label();
+            this.labelHoneywellHD3MDIPDescription = new System.Windows.Forms.Label();
             this.labelInstructions = new System.Windows.Forms.Label();
             this.labelAdditionalInstructions = new System.Windows.Forms.Label();
             this.panelLogo = new System.Windows.Forms.Panel();
@@ -133,7 +133,7 @@ namespace InstallerLauncher
             this.tableLayoutPanelThirdParty.Controls.Add(this.labelEuresysDescription, 1, 2);
             this.tableLayoutPanelThirdParty.Controls.Add(this.linkLabelAdobeReader, 0, 5);
             this.tableLayoutPanelThirdParty.Controls.Add(this.linkLabelHoneywellHD3MDIP, 0, 1);
-            this.tableLayoutPanelThirdParty.Controls.Add(this.label1, 1, 1);
+            this.tableLayoutPanelThirdParty.Controls.Add(this.labelHoneywellHD3MDIPDescription, 1, 1);
             this.tableLayoutPanelThirdParty.Location = new System.Drawing.Point(18, 199);
             this.tableLayoutPanelThirdParty.Name = "tableLayoutPanelThirdParty";
             this.tableLayoutPanelThirdParty.RowCount = 6;
@@ -299,16 +299,16 @@ namespace InstallerLauncher
             this.linkLabelHoneywellHD3MDIP.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabelHoneywellHD3MDIP_LinkClicked);
             this.linkLabelHoneywellHD3MDIP.MouseEnter += new System.EventHandler(this.linkLabelOther_MouseEnter);
             // 
-            // label1
+            // labelHoneywellHD3MDIPDescription
             // 
-            this.label1.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.label1.AutoSize = true;
-            this.label1.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label1.Location = new System.Drawing.Point(265, 26);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(232, 15);
-            this.label1.TabIndex = 10;
-            this.label1.Text = "(For Honeywell HD3MDIP camera inputs)";
+            this.labelHoneywellHD3MDIPDescription.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.labelHoneywellHD3MDIPDescription.AutoSize = true;
+            this.labelHoneywellHD3MDIPDescription.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelHoneywellHD3MDIPDescription.Location = new System.Drawing.Point(265, 26);
+            this.labelHoneywellHD3MDIPDescription.Name = "labelHoneywellHD3MDIPDescription";
+            this.labelHoneywellHD3MDIPDescription.Size = new System.Drawing.Size(232, 15);
+            this.labelHoneywellHD3MDIPDescription.TabIndex = 10;
+            this.labelHoneywellHD3MDIPDescription.Text = "(For Honeywell HD3MDIP camera inputs)";
             // 
             // labelInstructions
             // 
@@ -461,7 +461,7 @@ namespace InstallerLauncher
         private System.Windows.Forms.LinkLabel linkLabelHoneywellIP;
         private System.Windows.Forms.Label labelHoneywellIPDescription;
         private System.Windows.Forms.LinkLabel linkLabelHoneywellHD3MDIP;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label labelHoneywellHD3MDIPDescription;
 
     }
 }
